@@ -5,10 +5,6 @@ public class DustAnimator : UnityEngine.MonoBehaviour
 
     public float ySpeed;
 
-    public DustAnimator()
-    {
-    }
-
     public virtual void Update()
     {
         // Offset is time times speed, e.g. xSpeed 0.1 after 5 seconds gives 0.5.

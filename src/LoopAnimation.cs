@@ -1,10 +1,6 @@
 [System.Serializable]
 public class LoopAnimation : UnityEngine.MonoBehaviour
 {
-    public LoopAnimation()
-    {
-    }
-
     public virtual void Start()
     {
         // Needs an Animation component with a clip named "run"; speed 2 doubles playback.
