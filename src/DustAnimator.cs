@@ -12,8 +12,4 @@ public class DustAnimator : UnityEngine.MonoBehaviour
         float y = UnityEngine.Time.time * this.ySpeed;
         this.GetComponent<UnityEngine.Renderer>().material.mainTextureOffset = new UnityEngine.Vector2(x, y);
     }
-
-    public virtual void Main()
-    {
-    }
 }

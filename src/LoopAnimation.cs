@@ -11,8 +11,4 @@ public class LoopAnimation : UnityEngine.MonoBehaviour
     public virtual void Update()
     {
     }
-
-    public virtual void Main()
-    {
-    }
 }

@@ -26,8 +26,4 @@ public class TimedObjectDestructor : UnityEngine.MonoBehaviour
 
         UnityEngine.Object.DestroyObject(this.gameObject);
     }
-
-    public virtual void Main()
-    {
-    }
 }
